@@ -140,4 +140,35 @@ public class GarageTests
 		Assert.Contains("Car=1", saved);
 		Assert.Contains("Tuning=0", saved);
 	}
+
+	[Fact]
+	public void RestartShowsWhatTheCarAndKitButtonsShowed()
+	{
+		string[] cars = { "Range1990", "Range", "Wrangler", "Hummer2", "Hummer3", "Forester", "G500" };
+		for (int car = 0; car < cars.Length; car++)
+		{
+			for (int kit = 1; kit <= 3; kit++)
+			{
+				Game game = Garage("highscore=2000000");
+				game.Run("tap Carlot");
+				for (int page = 0; page < car / 3; page++)
+				{
+					game.Run("tap Next");
+				}
+				game.Run("tap " + cars[car]);
+				game.Run("tap BACK");
+				game.Run("tap e");
+				game.Run("tap Tuning" + kit);
+				string shown = Shown();
+				new Game();
+				Assert.True(shown == Shown(), cars[car] + " with kit " + kit + ":\n" + shown + "\n---\n" + Shown());
+			}
+		}
+	}
+
+	private static string Shown()
+	{
+		string[] placed = { "Wranglertavan", "wheelfl", "wheelflc", "wheelfr", "wheelfrc", "wheelrl", "wheelrlc", "wheelrr", "wheelrrc", "RearLight1", "RearLight2" };
+		return string.Join("\n", Scene0.Models.Concat(Scene0.Parts).Concat(placed).Select(n => n + " " + Find(n).active + " " + Find(n).transform.localPosition));
+	}
 }

@@ -144,10 +144,10 @@ public class WheelScriptAndroidA : MonoBehaviour
 		// At 1280x720 this gives x 783.2, y 576, 324 by 144, which overlaps the gas rect, so one
 		// touch there runs both branches.
 		frenButonRect = new Rect((float)Screen.width - (float)Screen.height * 0.69f, (float)Screen.height * 0.8f, (float)Screen.height * 0.45f, (float)Screen.height * 0.2f);
-		wheelCollider = (WheelCollider)gameObject.GetComponent(typeof(WheelCollider));
-		// The car script is looked up by string name on the root object; every later torque, speed
+		wheelCollider = GetComponent<WheelCollider>();
+		// The car script is looked up once on the root object; every later torque, speed
 		// and braked access goes through it.
-		carScript = (CarControleScript)transform.root.gameObject.GetComponent("CarControleScript");
+		carScript = transform.root.GetComponent<CarControleScript>();
 		SetValues();
 	}
 
@@ -164,10 +164,10 @@ public class WheelScriptAndroidA : MonoBehaviour
 	{
 		bool isOn = true;
 		// While Pedal is set, this switches to the car camera every frame.
-		if (((RaceST)Races.transform.root.GetComponent(typeof(RaceST))).Pedal == isOn)
+		if (Races.transform.root.GetComponent<RaceST>().Pedal == isOn)
 		{
 			CarCam.active = true;
-			((RaceST)Race.transform.root.GetComponent(typeof(RaceST))).Direks = true;
+			Race.transform.root.GetComponent<RaceST>().Direks = true;
 			StarCam.active = false;
 		}
 		WheelPosition();
@@ -191,7 +191,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 			// Touch positions have a bottom-left origin; subtracting from Screen.height matches
 			// the GUI rectangles.
 			touchPoint = new Vector2(touch.position.x, (float)Screen.height - touch.position.y);
-			if (((RaceST)Race.transform.root.GetComponent(typeof(RaceST))).Pedal != isOn)
+			if (Race.transform.root.GetComponent<RaceST>().Pedal != isOn)
 			{
 				continue;
 			}
@@ -256,7 +256,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		bool isOn = true;
-		if (((RaceST)Race.transform.root.GetComponent(typeof(RaceST))).Pedal == isOn)
+		if (Race.transform.root.GetComponent<RaceST>().Pedal == isOn)
 		{
 			if (GUI.Button(new Rect((float)Screen.height * 0.05f, (float)Screen.height / 2f - (float)Screen.height * 0.75f / 2f, (float)Screen.height * 0.15f, (float)Screen.height * 0.15f), Diflockn))
 			{
@@ -268,8 +268,8 @@ public class WheelScriptAndroidA : MonoBehaviour
 					Diflockn = Diflockont;
 					Diflockon = true;
 					Diflockoff = false;
-					((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).maxTorque = ((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).maxTorque + 2f;
-					((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).topSpeed = ((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).topSpeed - 5f;
+					Car.transform.root.GetComponent<CarControleScript>().maxTorque += 2f;
+					Car.transform.root.GetComponent<CarControleScript>().topSpeed -= 5f;
 					// Returning skips the remaining buttons for this GUI event.
 					return;
 				}
@@ -278,8 +278,8 @@ public class WheelScriptAndroidA : MonoBehaviour
 					Diflockn = Diflockallt;
 					Diflockon = false;
 					Diflockall = true;
-					((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).maxTorque = ((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).maxTorque + 2f;
-					((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).topSpeed = ((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).topSpeed - 5f;
+					Car.transform.root.GetComponent<CarControleScript>().maxTorque += 2f;
+					Car.transform.root.GetComponent<CarControleScript>().topSpeed -= 5f;
 					return;
 				}
 				if (Diflockall == isOn)
@@ -287,8 +287,8 @@ public class WheelScriptAndroidA : MonoBehaviour
 					Diflockn = Diflockofft;
 					Diflockoff = true;
 					Diflockall = false;
-					((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).maxTorque = ((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).maxTorque - 4f;
-					((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).topSpeed = ((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).topSpeed + 10f;
+					Car.transform.root.GetComponent<CarControleScript>().maxTorque -= 4f;
+					Car.transform.root.GetComponent<CarControleScript>().topSpeed += 10f;
 					return;
 				}
 			}
@@ -301,8 +301,8 @@ public class WheelScriptAndroidA : MonoBehaviour
 					DX4n = DX4t;
 					DX4 = true;
 					DX2 = false;
-					((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).maxTorque = ((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).maxTorque + 2f;
-					((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).topSpeed = ((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).topSpeed - 5f;
+					Car.transform.root.GetComponent<CarControleScript>().maxTorque += 2f;
+					Car.transform.root.GetComponent<CarControleScript>().topSpeed -= 5f;
 					return;
 				}
 				if (DX4 == isOn)
@@ -310,8 +310,8 @@ public class WheelScriptAndroidA : MonoBehaviour
 					DX4n = DX2t;
 					DX4 = false;
 					DX2 = true;
-					((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).maxTorque = ((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).maxTorque - 2f;
-					((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).topSpeed = ((CarControleScript)Car.transform.root.GetComponent(typeof(CarControleScript))).topSpeed + 5f;
+					Car.transform.root.GetComponent<CarControleScript>().maxTorque -= 2f;
+					Car.transform.root.GetComponent<CarControleScript>().topSpeed += 5f;
 					return;
 				}
 			}
@@ -340,7 +340,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 				}
 			}
 		}
-		if (((RaceST)Race.transform.root.GetComponent(typeof(RaceST))).Pedal == isOn)
+		if (Race.transform.root.GetComponent<RaceST>().Pedal == isOn)
 		{
 			// The return value is ignored; these only draw the pedals, and input is read from
 			// Input.touches in Update.
@@ -385,7 +385,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 		float steerAngle = Mathf.Lerp(carScript.lowSpeedSteerAngel, carScript.highSpeedSteerAngel, speedFactor);
 		// The angle scales by the value EgimiAl returns; invertSteer flips the sign for wheels
 		// that turn the other way.
-		steerAngle = ((!invertSteer) ? (steerAngle * ((Direksiyon)others.transform.root.GetComponent(typeof(Direksiyon))).EgimiAl()) : (steerAngle * -1f * ((Direksiyon)others.transform.root.GetComponent(typeof(Direksiyon))).EgimiAl()));
+		steerAngle = ((!invertSteer) ? (steerAngle * others.transform.root.GetComponent<Direksiyon>().EgimiAl()) : (steerAngle * -1f * others.transform.root.GetComponent<Direksiyon>().EgimiAl()));
 		wheelCollider.steerAngle = steerAngle;
 	}
 

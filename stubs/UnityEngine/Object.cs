@@ -35,8 +35,6 @@ namespace UnityEngine
 
 		public Rigidbody rigidbody => gameObject.GetComponent<Rigidbody>();
 
-		public Component GetComponent(Type type) => gameObject.GetComponent(type);
-
 		public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
 	}
 
@@ -87,8 +85,6 @@ namespace UnityEngine
 		public Component GetComponent(Type type) => components.Find(type.IsInstanceOfType);
 
 		public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
-
-		public Component GetComponent(string type) => components.Find(c => c.GetType().Name == type);
 	}
 
 	/// <summary>

@@ -1841,6 +1841,4 @@ Page1=true;
 }
 
 }
-public void Main () {
-}
 }

@@ -140,10 +140,10 @@ public class WheelScriptAndroidA : MonoBehaviour
 		kameraButonRect = new Rect(0f, 0f, 200f, 100f);
 		// Sized from screen height so pedals keep their proportions. At 1280x720 the gas rect is x
 		// 956, y 468, 468 wide and 252 high.
-		gazButonRect = new Rect((float)Screen.width - (float)Screen.height * 0.45f, (float)Screen.height * 0.65f, (float)Screen.height * 0.65f, (float)Screen.height * 0.35f);
+		gazButonRect = new Rect(Screen.width - Screen.height * 0.45f, Screen.height * 0.65f, Screen.height * 0.65f, Screen.height * 0.35f);
 		// At 1280x720 this gives x 783.2, y 576, 324 by 144, which overlaps the gas rect, so one
 		// touch there runs both branches.
-		frenButonRect = new Rect((float)Screen.width - (float)Screen.height * 0.69f, (float)Screen.height * 0.8f, (float)Screen.height * 0.45f, (float)Screen.height * 0.2f);
+		frenButonRect = new Rect(Screen.width - Screen.height * 0.69f, Screen.height * 0.8f, Screen.height * 0.45f, Screen.height * 0.2f);
 		wheelCollider = GetComponent<WheelCollider>();
 		// The car script is looked up once on the root object; every later torque, speed
 		// and braked access goes through it.
@@ -162,9 +162,8 @@ public class WheelScriptAndroidA : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool isOn = true;
 		// While Pedal is set, this switches to the car camera every frame.
-		if (Races.transform.root.GetComponent<RaceST>().Pedal == isOn)
+		if (Races.transform.root.GetComponent<RaceST>().Pedal)
 		{
 			CarCam.active = true;
 			Race.transform.root.GetComponent<RaceST>().Direks = true;
@@ -175,7 +174,6 @@ public class WheelScriptAndroidA : MonoBehaviour
 		// Converts revolutions per minute to degrees this frame. At 120 rpm and a 0.02 s frame: 2
 		// rev/s, 720°/s, so 14.4°.
 		wheelTransform.Rotate(wheelCollider.rpm / 60f * 360f * Time.deltaTime, 0f, 0f);
-		Vector2 touchPoint = default(Vector2);
 		if (typeOfWheel == wheelTypess.Steer || typeOfWheel == wheelTypess.SteerAndMotor)
 		{
 			// The model's yaw follows the collider's steer angle, offset by its current z Euler
@@ -185,13 +183,12 @@ public class WheelScriptAndroidA : MonoBehaviour
 			localEulerAngles.y = steerY;
 			wheelTransform.localEulerAngles = localEulerAngles;
 		}
-		Touch[] touches = Input.touches;
-		foreach (Touch touch in touches)
+		foreach (Touch touch in Input.touches)
 		{
 			// Touch positions have a bottom-left origin; subtracting from Screen.height matches
 			// the GUI rectangles.
-			touchPoint = new Vector2(touch.position.x, (float)Screen.height - touch.position.y);
-			if (Race.transform.root.GetComponent<RaceST>().Pedal != isOn)
+			Vector2 touchPoint = new Vector2(touch.position.x, Screen.height - touch.position.y);
+			if (!Race.transform.root.GetComponent<RaceST>().Pedal)
 			{
 				continue;
 			}
@@ -223,7 +220,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 			}
 			// Speed above zero brakes; zero or below falls to the next branch and applies reverse
 			// torque.
-			if ((double)carScript.currentSpeed > 0.0)
+			if (carScript.currentSpeed > 0f)
 			{
 				Fren = FrenB;
 				Brakelight1.light.intensity = 8f;
@@ -232,7 +229,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 				RL.brakeTorque = carScript.maxBrakeTorque;
 				carScript.braked = true;
 			}
-			if ((double)carScript.currentSpeed <= 0.0)
+			if (carScript.currentSpeed <= 0f)
 			{
 				Fren = FrenB;
 				acceleration = -1f;
@@ -244,7 +241,6 @@ public class WheelScriptAndroidA : MonoBehaviour
 			if (touch.phase == TouchPhase.Ended)
 			{
 				Fren = FrenA;
-				Fren = FrenA;
 				Brakelight1.light.intensity = 3f;
 				Brakelight2.light.intensity = 3f;
 				RR.motorTorque = 0f;
@@ -255,15 +251,14 @@ public class WheelScriptAndroidA : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool isOn = true;
-		if (Race.transform.root.GetComponent<RaceST>().Pedal == isOn)
+		if (Race.transform.root.GetComponent<RaceST>().Pedal)
 		{
-			if (GUI.Button(new Rect((float)Screen.height * 0.05f, (float)Screen.height / 2f - (float)Screen.height * 0.75f / 2f, (float)Screen.height * 0.15f, (float)Screen.height * 0.15f), Diflockn))
+			if (GUI.Button(new Rect(Screen.height * 0.05f, Screen.height / 2f - Screen.height * 0.75f / 2f, Screen.height * 0.15f, Screen.height * 0.15f), Diflockn))
 			{
 				// Each press advances one step: off to on (+2 torque, -5 speed), on to all (+2,
 				// -5), all to off (-4, +10). A full cycle nets zero. If no flag is set, the press
 				// does nothing.
-				if (Diflockoff == isOn)
+				if (Diflockoff)
 				{
 					Diflockn = Diflockont;
 					Diflockon = true;
@@ -273,7 +268,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 					// Returning skips the remaining buttons for this GUI event.
 					return;
 				}
-				if (Diflockon == isOn)
+				if (Diflockon)
 				{
 					Diflockn = Diflockallt;
 					Diflockon = false;
@@ -282,7 +277,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 					Car.transform.root.GetComponent<CarControleScript>().topSpeed -= 5f;
 					return;
 				}
-				if (Diflockall == isOn)
+				if (Diflockall)
 				{
 					Diflockn = Diflockofft;
 					Diflockoff = true;
@@ -292,11 +287,11 @@ public class WheelScriptAndroidA : MonoBehaviour
 					return;
 				}
 			}
-			if (GUI.Button(new Rect((float)Screen.height * 0.25f, (float)Screen.height / 2f - (float)Screen.height * 0.75f / 2f, (float)Screen.height * 0.15f, (float)Screen.height * 0.15f), DX4n))
+			if (GUI.Button(new Rect(Screen.height * 0.25f, Screen.height / 2f - Screen.height * 0.75f / 2f, Screen.height * 0.15f, Screen.height * 0.15f), DX4n))
 			{
 				// DX2 to DX4 adds 2 torque and removes 5 speed; the reverse undoes it exactly.
 				// With neither flag set, nothing changes.
-				if (DX2 == isOn)
+				if (DX2)
 				{
 					DX4n = DX4t;
 					DX4 = true;
@@ -305,7 +300,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 					Car.transform.root.GetComponent<CarControleScript>().topSpeed -= 5f;
 					return;
 				}
-				if (DX4 == isOn)
+				if (DX4)
 				{
 					DX4n = DX2t;
 					DX4 = false;
@@ -317,30 +312,30 @@ public class WheelScriptAndroidA : MonoBehaviour
 			}
 			// Makes the pause, menu and pedal buttons draw only their textures.
 			GUI.backgroundColor = Color.clear;
-			if (GUI.Button(new Rect((float)Screen.width / 2f - (float)Screen.height * 0.15f / 2f, (float)Screen.height * 0.12f, (float)Screen.height * 0.15f, (float)Screen.height * 0.15f), Pause))
+			if (GUI.Button(new Rect(Screen.width / 2f - Screen.height * 0.15f / 2f, Screen.height * 0.12f, Screen.height * 0.15f, Screen.height * 0.15f), Pause))
 			{
 				Pauses = true;
 				// A time scale of zero stops FixedUpdate and zeroes Time.deltaTime, but OnGUI
 				// still runs, so the menu below stays usable.
 				Time.timeScale = 0f;
 			}
-			if (Pauses == isOn)
+			if (Pauses)
 			{
-				if (GUI.Button(new Rect((float)Screen.width / 2f - (float)Screen.height * 0.45f / 2f, (float)Screen.height * 0.18f, (float)Screen.height * 0.45f, (float)Screen.height * 0.25f), Restart))
+				if (GUI.Button(new Rect(Screen.width / 2f - Screen.height * 0.45f / 2f, Screen.height * 0.18f, Screen.height * 0.45f, Screen.height * 0.25f), Restart))
 				{
 					// Time scale persists across scene loads, so it is reset before reloading
 					// scene 0.
 					Time.timeScale = 1f;
 					Application.LoadLevel(0);
 				}
-				if (GUI.Button(new Rect((float)Screen.width / 2f - (float)Screen.height * 0.45f / 2f, (float)Screen.height * 0.38f, (float)Screen.height * 0.45f, (float)Screen.height * 0.25f), Backs))
+				if (GUI.Button(new Rect(Screen.width / 2f - Screen.height * 0.45f / 2f, Screen.height * 0.38f, Screen.height * 0.45f, Screen.height * 0.25f), Backs))
 				{
 					Time.timeScale = 1f;
 					Pauses = false;
 				}
 			}
 		}
-		if (Race.transform.root.GetComponent<RaceST>().Pedal == isOn)
+		if (Race.transform.root.GetComponent<RaceST>().Pedal)
 		{
 			// The return value is ignored; these only draw the pedals, and input is read from
 			// Input.touches in Update.
@@ -368,13 +363,10 @@ public class WheelScriptAndroidA : MonoBehaviour
 
 	public virtual void WheelPosition()
 	{
-		RaycastHit hitInfo = default(RaycastHit);
-		Vector3 position = default(Vector3);
 		// Casts down as far as radius plus suspension travel. On a hit the model's center sits one
 		// radius above the hit point; otherwise it hangs at full travel. With radius 0.4 and
 		// travel 0.2, a hit 0.5 below puts the center 0.1 below the collider.
-		position = ((!Physics.Raycast(transform.position, -transform.up, out hitInfo, wheelCollider.radius + wheelCollider.suspensionDistance)) ? (transform.position - transform.up * wheelCollider.suspensionDistance) : (hitInfo.point + transform.up * wheelCollider.radius));
-		wheelTransform.position = position;
+		wheelTransform.position = Physics.Raycast(transform.position, -transform.up, out RaycastHit hitInfo, wheelCollider.radius + wheelCollider.suspensionDistance) ? hitInfo.point + transform.up * wheelCollider.radius : transform.position - transform.up * wheelCollider.suspensionDistance;
 	}
 
 	public virtual void SteerControle()
@@ -385,7 +377,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 		float steerAngle = Mathf.Lerp(carScript.lowSpeedSteerAngel, carScript.highSpeedSteerAngel, speedFactor);
 		// The angle scales by the value EgimiAl returns; invertSteer flips the sign for wheels
 		// that turn the other way.
-		steerAngle = ((!invertSteer) ? (steerAngle * others.transform.root.GetComponent<Direksiyon>().EgimiAl()) : (steerAngle * -1f * others.transform.root.GetComponent<Direksiyon>().EgimiAl()));
+		steerAngle = invertSteer ? steerAngle * -1f * others.transform.root.GetComponent<Direksiyon>().EgimiAl() : steerAngle * others.transform.root.GetComponent<Direksiyon>().EgimiAl();
 		wheelCollider.steerAngle = steerAngle;
 	}
 
@@ -399,11 +391,11 @@ public class WheelScriptAndroidA : MonoBehaviour
 		{
 			// Above 1 rear grip drops to the slip values; below 0 stiffness becomes 1; between 0
 			// and 1 stiffness is left unchanged.
-			if ((double)carScript.currentSpeed > 1.0)
+			if (carScript.currentSpeed > 1f)
 			{
 				SetRearSlip(slipForwardFriction, slipSidewayFriction);
 			}
-			else if ((double)carScript.currentSpeed < 0.0)
+			else if (carScript.currentSpeed < 0f)
 			{
 				SetRearSlip(1f, 1f);
 			}
@@ -414,7 +406,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 			wheelCollider.brakeTorque = carScript.maxBrakeTorque;
 			wheelCollider.motorTorque = 0f;
 			// Within -1..1 the car counts as stopped and shows the idle light.
-			if ((double)carScript.currentSpeed < 1.0 && (double)carScript.currentSpeed > -1.0)
+			if (carScript.currentSpeed < 1f && carScript.currentSpeed > -1f)
 			{
 				carScript.backLightObject.renderer.material = carScript.idleLightMaterial;
 			}
@@ -435,7 +427,7 @@ public class WheelScriptAndroidA : MonoBehaviour
 	public virtual void ReverseSlip()
 	{
 		// Reversing loosens grip on steering wheels through SetFrontSlip.
-		if ((double)carScript.currentSpeed < 0.0)
+		if (carScript.currentSpeed < 0f)
 		{
 			SetFrontSlip(slipForwardFriction, slipSidewayFriction);
 		}
@@ -472,9 +464,5 @@ public class WheelScriptAndroidA : MonoBehaviour
 			sidewaysFriction.stiffness = currentSidewayFriction;
 			wheelCollider.sidewaysFriction = sidewaysFriction;
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }
